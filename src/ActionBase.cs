@@ -1,0 +1,7 @@
+using UnityEngine;
+
+
+public abstract class ActionBase : MonoBehaviour
+{
+    public abstract void Act();
+}

@@ -1,0 +1,6 @@
+public class Player
+{
+    public int Id;
+    public bool IsDead;
+    public bool IsLocalPlayer;
+}
