@@ -16,8 +16,6 @@ public class GameAlert : MonoBehaviour
     //COMPLETION CALLBACK
     private System.Action onComplete;
 
-    static System.Action ow;
-
     /// <summary>
     /// Displays both of the passed in strings in the title and description fields respectively of the UILabels specified
     /// </summary>
